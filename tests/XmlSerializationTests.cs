@@ -15,9 +15,9 @@ namespace BraroVel.Dq123DataWs.Tests {
             XmlSerializer serializer = new XmlSerializer(typeof(T));
             StringWriter writer = new StringWriter();
             serializer.Serialize(writer, value);
-            XDocument document = XDocument.Parse(writer.ToString());
-            Assert.Equal(text, document.Root.Element(Tempuri + element).Value);
-            return (T)serializer.Deserialize(new StringReader(writer.ToString()));
+            string xml = writer.ToString();
+            Assert.Equal(text, XDocument.Parse(xml).Root.Element(Tempuri + element).Value);
+            return (T)serializer.Deserialize(new StringReader(xml));
         }
 
         [Fact]
